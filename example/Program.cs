@@ -10,7 +10,7 @@ namespace PELDEBEX.ServerCluster.CustomException.Example
         {
             try
             {
-                throw new ServerConfigException(args[0], new FileNotFoundException("server.config was not found"));
+                throw new ServerConfigException(args.Length > 0 ? args[0] : "Port is missing", new FileNotFoundException("server.config was not found"));
             }
             catch (PELDEBEXApplicationException e)
             {
